@@ -1,0 +1,9 @@
+namespace Infragistics.Win.UltraWinDock
+{
+    /// <summary>
+    /// Base class of the dockable panes.
+    /// </summary>
+    public abstract class DockablePaneBase
+    {
+    }
+}
