@@ -74,7 +74,7 @@ namespace Infragistics.Win.UltraWinDock
             // drag.
             this.NewParent = null;
             this.NewSibling = null;
-            // Location is not part of the reset and keeps its last drop point.
+            this.Location = System.Drawing.Point.Empty;
             this.PaneIndex = 0;
             this.PaneStyle = ChildPaneStyle.HorizontalSplit;
         }

@@ -25,6 +25,7 @@ public class DropInfoTests
         Assert.Equal(DockChangeType.NewDockArea, info.DockType);
         Assert.Null(info.NewParent);
         Assert.Null(info.NewSibling);
+        Assert.Equal(Point.Empty, info.Location);
         Assert.Equal(0, info.PaneIndex);
         Assert.Equal(ChildPaneStyle.HorizontalSplit, info.PaneStyle);
     }
